@@ -37,8 +37,8 @@ public class popupScript : MonoBehaviour, IPointerClickHandler // Inherit from I
     }
     /// <summary>
     /// Activates the popup, styles it by severity, plays that severity's clip and schedules the
-    /// auto-hide. Each call starts another hide coroutine without stopping earlier ones, so an
-    /// older timer can hide a newer message early.
+    /// auto-hide. Each call stops the earlier hide coroutine first, so a newer message stays its
+    /// full time.
     /// </summary>
     public void ShowPopup(string Message, Assets.scripts.Utility.ErrorSeverity MsgType)
     {
@@ -81,6 +81,7 @@ public class popupScript : MonoBehaviour, IPointerClickHandler // Inherit from I
 
         txtMessage.text = Message;
         // StartCoroutine only works on an active object, which is why SetActive(true) comes first.
+        StopAllCoroutines();
         StartCoroutine(DisableAfterShow());
     }
     IEnumerator DisableAfterShow()

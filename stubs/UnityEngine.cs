@@ -108,12 +108,24 @@ namespace UnityEngine
 
     public class MonoBehaviour : Component
     {
+        readonly List<IEnumerator> routines = new List<IEnumerator>();
+
         /// <summary>
         /// Runs the routine to its first yield and keeps it until its wait is over.
         /// </summary>
         public void StartCoroutine(IEnumerator routine)
         {
+            routines.Add(routine);
             Time.Run(routine);
+        }
+
+        /// <summary>
+        /// Drops every routine that this behaviour started, so none of them runs on.
+        /// </summary>
+        public void StopAllCoroutines()
+        {
+            Time.Stop(routines);
+            routines.Clear();
         }
     }
 
@@ -155,6 +167,11 @@ namespace UnityEngine
                 float delay = routine.Current is WaitForSeconds wait ? wait.seconds : 0f;
                 waiting.Add((now + delay, routine));
             }
+        }
+
+        internal static void Stop(List<IEnumerator> routines)
+        {
+            waiting.RemoveAll(entry => routines.Contains(entry.routine));
         }
 
         /// <summary>

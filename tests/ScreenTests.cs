@@ -125,6 +125,15 @@ public class ScreenTests
         Time.Advance(1);
         Assert.False(popup.gameObject.activeSelf);
 
+        // A newer message stays its full show time; the earlier message's timer does not hide it.
+        popup.ShowPopup(Static_FixedVariable.Message_Saved, ErrorSeverity.Info);
+        Time.Advance(Static_SettingsVariable.PopupShowTime - 1);
+        popup.ShowPopup(Static_FixedVariable.Message_Saved, ErrorSeverity.Info);
+        Time.Advance(1);
+        Assert.True(popup.gameObject.activeSelf);
+        Time.Advance(Static_SettingsVariable.PopupShowTime - 1);
+        Assert.False(popup.gameObject.activeSelf);
+
         popup.ShowPopup(Static_FixedVariable.Message_Saved, ErrorSeverity.Info);
         popup.OnPointerClick(new PointerEventData());
         Assert.False(popup.gameObject.activeSelf);
